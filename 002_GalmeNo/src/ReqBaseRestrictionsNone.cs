@@ -1,0 +1,9 @@
+namespace GalmeNo
+{
+    /// <summary>
+    /// Request with credentials and no access restrictions at all.
+    /// </summary>
+    internal class ReqBaseRestrictionsNone : ReqBase
+    {
+    }
+}

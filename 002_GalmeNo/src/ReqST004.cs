@@ -1,0 +1,42 @@
+namespace GalmeNo
+{
+    /// <summary>
+    /// ST004 lookup by ANPR id. Credentials and restrictions are inherited and left for the caller
+    /// to set.
+    /// </summary>
+    internal class ReqST004_IdANPR : ReqBaseRestrictions
+    {
+        public ReqST004_IdANPR(string comuneIstat, string idANPR)
+        {
+            this.criteriRicerca = new Crit_IdANPR(comuneIstat, idANPR);
+        }
+
+        public Crit_IdANPR criteriRicerca { get; set; }
+    }
+
+    /// <summary>
+    /// ST004 lookup by codice fiscale, using the same base restrictions as the other variants.
+    /// </summary>
+    internal class ReqST004_CodiceFiscale : ReqBaseRestrictions
+    {
+        public ReqST004_CodiceFiscale(string comuneIstat, string codiceFiscale)
+        {
+            this.criteriRicerca = new Crit_CodiceFiscale(comuneIstat, codiceFiscale);
+        }
+
+        public Crit_CodiceFiscale criteriRicerca { get; set; }
+    }
+
+    /// <summary>
+    /// ST004 lookup by personal details. The Generalita object is passed through by reference.
+    /// </summary>
+    internal class ReqST004_Generalita : ReqBaseRestrictions
+    {
+        public ReqST004_Generalita(string comuneIstat, Generalita generalita)
+        {
+            this.criteriRicerca = new Crit_Generalita(comuneIstat, generalita);
+        }
+
+        public Crit_Generalita criteriRicerca { get; set; }
+    }
+}

@@ -1,0 +1,92 @@
+using System;
+using System.Text.Json.Serialization;
+using System.Globalization;
+
+namespace GalmeNo
+{
+    /// <summary>
+    /// Response body for an ST005 query: the common identity and birth block plus statoLibero.
+    /// </summary>
+    public class RespST005
+    {
+        public string codiceFiscale { get; init; }
+
+        public string codiceFiscaleValidita { get; init; }
+
+        public string cognome { get; init; }
+        public string nome { get; init; }
+
+        public string sesso { get; init; }
+
+        public string soggettoAIRE { get; init; }
+
+        public string nascitaData { get; init; }
+
+        public string nascitaComuneItaliano { get; init; }
+
+        public string nascitaComuneEstero { get; init; }
+
+        public string nascitaProvinciaItaliana { get; init; }
+
+        public string nascitaProvinciaEstera { get; init; }
+
+        public string nascitaStatoEstero { get; init; }
+
+        public string nascitaLuogoEccezionale { get; init; }
+
+        public string dataDecesso { get; init; }
+
+        public string idANPR { get; init; }
+
+        public string idSchedaSoggetto { get; init; }
+
+        public string idOperazioneANPR { get; init; }
+
+        public string annoEspatrio { get; init; }
+
+        public string codiceFiscaleValiditaFlag { get; init; }
+
+        public string codiceFiscaleValiditaFlagDescrizione { get; init; }
+
+        public string senzaNomeFlag { get; init; }
+
+        public string senzaCognomeFlag { get; init; }
+
+        public string nascitaDataSenzaGiorno { get; init; }
+
+        public string nascitaDataSenzaGiornoMese { get; init; }
+
+        public string nascitaComuneItalianoLocalita { get; init; }
+
+        public string nascitaComuneItalianoCodiceIstat { get; init; }
+
+        public string nascitaStatoEsteroCodiceIstat { get; init; }
+
+        public string idSchedaSoggettoComune { get; init; }
+
+        public string idSchedaSoggettoComuneIstat { get; init; }
+
+        /// <summary>
+        /// Raw string from the service; it is not converted or validated here.
+        /// </summary>
+        public string statoLibero { get; init; }
+        
+        /// <summary>
+        /// Exact "yyyy-MM-dd" only. Any other text, including null or empty, returns
+        /// DateTime.MinValue, so compare against MinValue before using the date.
+        /// </summary>
+        DateTime parseDate(string date)
+        {
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out var dt))
+            {
+                dt = DateTime.MinValue;
+            }
+            return dt;
+
+        }
+
+        public DateTime codiceFiscaleValiditaAsDate() => parseDate(codiceFiscaleValidita);
+        public DateTime nascitaDataAsDate() => parseDate(nascitaData);
+        public DateTime dataDecessoAsDate() => parseDate(dataDecesso);
+    }
+}

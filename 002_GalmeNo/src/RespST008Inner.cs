@@ -1,0 +1,27 @@
+using System;
+using System.Globalization;
+using System.Text.Json.Serialization;
+
+namespace GalmeNo
+{
+    /// <summary>
+    /// Envelope for ST008; response is null when the JSON omits it.
+    /// </summary>
+    internal class RespST008Inner : RespBase
+    {
+        public RespST008 response { get; set; }
+
+        /// <summary>
+        /// Duplicate of the payload's date fallback; not called within this class.
+        /// </summary>
+        DateTime parseDate(string date)
+        {
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out var dt))
+            {
+                dt = DateTime.MinValue;
+            }
+            return dt;
+
+        }
+    }
+}

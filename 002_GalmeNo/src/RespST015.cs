@@ -1,0 +1,34 @@
+using System;
+using System.Globalization;
+using Zenledex.Kernel.Gateway;
+
+namespace GalmeNo {
+
+    /// <summary>
+    /// Response model for this operation, carrying the fields of the inherited Resp type; the
+    /// wrapper below nests it under the property response.
+    /// </summary>
+    public class RespST015 : GalmeNo.SIUSSPsPsaSina.Resp {
+
+        /// <summary>
+        /// Accepts only "yyyy-MM-dd" in the invariant culture; null, empty or any other shape
+        /// yields DateTime.MinValue rather than throwing.
+        /// </summary>
+        private DateTime parseDate(string date) {
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime dt))
+                dt = DateTime.MinValue;
+            return dt;
+        }
+    }
+
+    internal class RespST015Inner : RespBase {
+        public GalmeNo.RespST015 response { get; set; }
+
+        private DateTime parseDate(string date) {
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out DateTime dt))
+                dt = DateTime.MinValue;
+            return dt;
+        }
+    }
+
+}
