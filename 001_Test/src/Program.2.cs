@@ -8,7 +8,7 @@ namespace Test {
     {
       // The second argument repeats the codiceComune sent to ST008 below. The two are separate
       // literals, so changing the municipality means changing both.
-      Client anpr = new Client("http://203.0.113.10", "040007", "INIZIALE");
+      Client anpr = new Client(URL, "040007", "INIZIALE");
 
       // The null initialiser is what lets the later check compile. A catch block that does not
       // assign res would otherwise leave it not definitely assigned. It also marks a failed call,
@@ -189,7 +189,7 @@ namespace Test {
     }
     private static void TestST009()
     {
-      Client anpr = new Client("http://203.0.113.10", "040007", "INIZIALE");
+      Client anpr = new Client(URL, "040007", "INIZIALE");
 
       RespST009 res = null;
 
@@ -332,7 +332,7 @@ namespace Test {
     }
     private static void TestST010()
     {
-      Client anpr = new Client("http://203.0.113.10", "040007", "INIZIALE");
+      Client anpr = new Client(URL, "040007", "INIZIALE");
 
       RespST010 res = null;
       
@@ -444,7 +444,7 @@ namespace Test {
     }
     private static void TestST011()
     {
-      Client anpr = new Client("http://203.0.113.10", "040007", "INIZIALE");
+      Client anpr = new Client(URL, "040007", "INIZIALE");
 
       RespST011 res = null;
       
@@ -556,7 +556,7 @@ namespace Test {
     {
       // This uses the same Client type and constructor arguments as the registry tests. Only the
       // method called and the last handler type, INADException, differ.
-      Client inad = new Client("http://203.0.113.10", "040007", "INIZIALE");
+      Client inad = new Client(URL, "040007", "INIZIALE");
 
       RespST012 res = null;
 
@@ -621,7 +621,7 @@ namespace Test {
 
     private static void TestST001Generalita()
     {
-      Client anpr = new Client("http://203.0.113.10", "040007", "INIZIALE");
+      Client anpr = new Client(URL, "040007", "INIZIALE");
 
       // nominativo, dataNascita and luogoNascita are written to without being created here, so
       // these lines depend on Generalita already providing those objects.
@@ -741,7 +741,7 @@ namespace Test {
     }
     private static void TestST002Generalita()
     {
-      Client anpr = new Client("http://203.0.113.10", "040007", "INIZIALE");
+      Client anpr = new Client(URL, "040007", "INIZIALE");
 
       Generalita generalita = new Generalita();
       generalita.nominativo.cognome = "Rossi";

@@ -8,7 +8,7 @@ namespace Test
     /// given by surname, name, sex, birth date and birth place. It then copies every field of the
     /// reply into locals.
     /// </summary>
-    class Program
+    partial class Program
     {
         /// <summary>
         /// ST003 query. Besides the common identity block, the reply carries two citizenship slots
@@ -18,7 +18,7 @@ namespace Test
         {
             // Every test builds its own Client with the same three arguments. Its second argument,
             // "040007", also appears as the third argument of the ST call below, in every test.
-            Client test = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client test = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             // These chained assignments write into members that Generalita already holds. If
@@ -142,7 +142,7 @@ namespace Test
         /// </summary>
         private static void TestST004Generalita()
         {
-            Client test = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client test = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Rossi";
@@ -238,7 +238,7 @@ namespace Test
         /// </summary>
         private static void TestST005Generalita()
         {
-            Client test = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client test = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Rossi";
@@ -335,7 +335,7 @@ namespace Test
         /// </summary>
         private static void TestST006Generalita()
         {
-            Client test = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client test = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Rossi";
@@ -494,7 +494,7 @@ namespace Test
         /// </summary>
         private static void TestST007Generalita()
         {
-            Client test = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client test = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Soggetto";
@@ -620,7 +620,7 @@ namespace Test
         /// </summary>
         private static void TestST008Generalita()
         {
-            Client test = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client test = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Quarto";

@@ -14,7 +14,7 @@ namespace Test
         {
 
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
 
             // Istanza della classe per la generalita
             GalmeNo.Generalita generalita = new GalmeNo.Generalita();
@@ -200,7 +200,7 @@ namespace Test
         {
 
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
 
             // Istanza della classe per la generalita
             GalmeNo.Generalita generalita = new GalmeNo.Generalita();
@@ -332,7 +332,7 @@ namespace Test
         {
 
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
 
             // Istanza della classe per la generalita
             GalmeNo.Generalita generalita = new GalmeNo.Generalita();
@@ -461,7 +461,7 @@ namespace Test
         static void TestST001IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");            
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");            
 			
             // istanza della risposta
             GalmeNo.RespST001 respST001 = null;
@@ -579,7 +579,7 @@ namespace Test
         static void TestST002IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST002 respST002 = null;
@@ -671,7 +671,7 @@ namespace Test
         static void TestST003IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST003 respST003 = null;
@@ -771,7 +771,7 @@ namespace Test
         static void TestST004IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST004 respST004 = null;
@@ -861,7 +861,7 @@ namespace Test
         static void TestST005IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client("http://203.0.113.10", "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST005 respST005 = null;

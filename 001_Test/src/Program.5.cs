@@ -13,7 +13,7 @@ namespace Test
         static void TestST006IdANPR()
         {
             // Crea il client per interfacciarsi ai servizi resi disponibili da galmeno
-            GalmeNo.Client WS = new Client(endpoint: "http://203.0.113.10", codiceComune: "040007", autoCode: "INIZIALE");
+            GalmeNo.Client WS = new Client(endpoint: URL, codiceComune: "040007", autoCode: "INIZIALE");
 
             // Effettua una richiesta al servizio ST0006
             RespST006 resp = null;
@@ -149,7 +149,7 @@ namespace Test
         static void TestST007IdANPR()
         {
             // Crea il client per interfacciarsi ai servizi resi disponibili da galmeno
-            GalmeNo.Client WS = new Client(endpoint: "http://203.0.113.10", codiceComune: "040007", autoCode: "INIZIALE");
+            GalmeNo.Client WS = new Client(endpoint: URL, codiceComune: "040007", autoCode: "INIZIALE");
 
             // Effettua una richiesta al servizio ST0007
             RespST007 resp = null;
@@ -250,7 +250,7 @@ namespace Test
         static void TestST008IdANPR()
         {
             // Crea il client per interfacciarsi ai servizi resi disponibili da galmeno
-            GalmeNo.Client WS = new Client(endpoint: "http://203.0.113.10", codiceComune: "040007", autoCode: "INIZIALE");
+            GalmeNo.Client WS = new Client(endpoint: URL, codiceComune: "040007", autoCode: "INIZIALE");
 
             // Effettua una richiesta al servizio ST0008
             RespST008 resp = null;
@@ -407,7 +407,7 @@ namespace Test
         static void TestST009IdANPR()
         {
             // Crea il client per interfacciarsi ai servizi resi disponibili da galmeno
-            GalmeNo.Client WS = new Client(endpoint: "http://203.0.113.10", codiceComune: "040007", autoCode: "INIZIALE");
+            GalmeNo.Client WS = new Client(endpoint: URL, codiceComune: "040007", autoCode: "INIZIALE");
 
             // Effettua una richiesta al servizio ST0009
             RespST009 resp = null;
@@ -539,7 +539,7 @@ namespace Test
         static void TestST010IdANPR()
         {
             // Crea il client per interfacciarsi ai servizi resi disponibili da galmeno
-            GalmeNo.Client WS = new Client(endpoint: "http://203.0.113.10", codiceComune: "040007", autoCode: "INIZIALE");
+            GalmeNo.Client WS = new Client(endpoint: URL, codiceComune: "040007", autoCode: "INIZIALE");
 
             // Effettua una richiesta al servizio ST0010
             RespST010 resp = null;
@@ -638,7 +638,7 @@ namespace Test
         static void TestST011IdANPR()
         {
             // Crea il client per interfacciarsi ai servizi resi disponibili da galmeno
-            GalmeNo.Client WS = new Client(endpoint: "http://203.0.113.10", codiceComune: "040007", autoCode: "INIZIALE");
+            GalmeNo.Client WS = new Client(endpoint: URL, codiceComune: "040007", autoCode: "INIZIALE");
 
             // Effettua una richiesta al servizio ST0011
             RespST011 resp = null;
@@ -736,7 +736,7 @@ namespace Test
         static void TestST020()
         {
             // Crea il client per interfacciarsi ai servizi resi disponibili da galmeno
-            GalmeNo.Client WS = new Client(endpoint: "http://203.0.113.10", codiceComune: "040007", autoCode: "INIZIALE");
+            GalmeNo.Client WS = new Client(endpoint: URL, codiceComune: "040007", autoCode: "INIZIALE");
 
             // Effettua una richiesta al servizio ST0020
             RespST020 resp = null;

@@ -7,7 +7,7 @@ namespace Test
     {
         private static void TestST020Generalita ()
         {
-            var cli = new Client ("http://203.0.113.10", "040007", "INIZIALE");
+            var cli = new Client (URL, "040007", "INIZIALE");
 
             var gen        = new Generalita ();
             gen.nominativo.cognome = "Sing";
@@ -52,7 +52,7 @@ namespace Test
 
         private static void TestST014()
         {
-            var cli = new Client ("http://203.0.113.10", "040007", "INIZIALE");
+            var cli = new Client (URL, "040007", "INIZIALE");
 
             // Stays null unless the call returns, so any caught exception skips the indicator
             // reads.
@@ -97,6 +97,175 @@ namespace Test
                 string ProtocolloDSU = resp.ProtocolloDSU;
                 string DataPresentazione = resp.DataPresentazione;
                 DateTime DataPresentazioneAsDate = resp.DataPresentazioneAsDate ();
+            }
+        }
+    
+
+        private static void TestST013()
+        {
+            var cli = new Client (URL, "040007", "INIZIALE");
+
+            // Stays null unless the call returns, so any caught exception skips the attestation
+            // reads.
+            RespST013 resp = null;
+
+            try
+            {
+                string user = "user00001";
+                string pass = "1234";
+                resp = cli.ST013_CodiceFiscale ("017029", "RSSMRA70A01H501S", "2020-12-31", "A1.01",
+                                "ABCD-1234-ZQ2", "Da Erogare", user, pass);
+            }
+            catch (ConnectionException can) {
+                string m = can.Message;
+            } catch (ServerException serv) {
+                string m = serv.Message;
+            } catch (AuthenticationException auth) {
+                string m = auth.Message;
+            } catch (PermissionDeniedException perm) {
+                string m = perm.Message;
+            } catch (RequestException req) {
+                string m = req.Message;
+            } catch (INPSException inps) {
+                string m = inps.Message;
+            }
+
+            if (resp != null)
+            {
+                string CodiceFiscaleDichiarante = resp.CodiceFiscaleDichiarante;
+                string NumeroProtocolloDSU = resp.NumeroProtocolloDSU;
+                string ProtocolloMittente = resp.ProtocolloMittente;
+                string ISEE = resp.OrdinarioISEEOrdinarioValoriISEE;
+                double ISEEAsNumber = resp.OrdinarioISEEOrdinarioValoriISEEAsNumber ();
+                string ISE = resp.OrdinarioISEEOrdinarioValoriISE;
+                double ISEAsNumber = resp.OrdinarioISEEOrdinarioValoriISEAsNumber ();
+                string DataPresentazione = resp.DataPresentazione;
+                DateTime DataPresentazioneAsDate = resp.DataPresentazioneAsDate ();
+                string DataValidita = resp.DataValidita;
+                DateTime DataValiditaAsDate = resp.DataValiditaAsDate ();
+            }
+        }
+
+        private static void TestST025()
+        {
+            var cli = new Client (URL, "040007", "INIZIALE");
+
+            // Stays null unless the search returns, so any caught exception skips the company
+            // reads.
+            RespST025 resp = null;
+
+            try
+            {
+                resp = cli.ST025_CodiceFiscale ("040007", "01234560407");
+            }
+            catch (ConnectionException can) {
+                string m = can.Message;
+            } catch (ServerException serv) {
+                string m = serv.Message;
+            } catch (AuthenticationException auth) {
+                string m = auth.Message;
+            } catch (PermissionDeniedException perm) {
+                string m = perm.Message;
+            } catch (RequestException req) {
+                string m = req.Message;
+            } catch (UCException uc) {
+                string m = uc.Message;
+            }
+
+            if (resp != null)
+            {
+                foreach (GalmeNo.UC.Impresa impresa in resp.imprese)
+                {
+                    string Cciaa = impresa.Cciaa;
+                    string NumeroREA = impresa.NumeroREA;
+                    string Denominazione = impresa.Denominazione;
+                    string CodiceFiscale = impresa.CodiceFiscale;
+                    string StatoImpresa = impresa.StatoImpresa;
+                    string IndirizzoSedeLegaleComune = impresa.IndirizzoSedeLegaleComune;
+                    string PEC = impresa.PEC;
+                }
+            }
+        }
+
+        private static void TestST026()
+        {
+            var cli = new Client (URL, "040007", "INIZIALE");
+
+            // Stays null unless the record returns, so any caught exception skips the reads.
+            RespST026 resp = null;
+
+            try
+            {
+                resp = cli.ST026_CodiceFiscale ("040007", "01234560407");
+            }
+            catch (ConnectionException can) {
+                string m = can.Message;
+            } catch (ServerException serv) {
+                string m = serv.Message;
+            } catch (AuthenticationException auth) {
+                string m = auth.Message;
+            } catch (PermissionDeniedException perm) {
+                string m = perm.Message;
+            } catch (RequestException req) {
+                string m = req.Message;
+            } catch (UCException uc) {
+                string m = uc.Message;
+            }
+
+            if (resp != null)
+            {
+                string Denominazione = resp.DatiIdentificativi_Denominazione;
+                string CodiceFiscale = resp.DatiIdentificativi_CodiceFiscale;
+                string PartitaIva = resp.DatiIdentificativi_PartitaIva;
+                string NumeroRea = resp.DatiIdentificativi_NumeroRea;
+                string StatoImpresa = resp.DatiIdentificativi_StatoImpresa;
+                string DataIscrizioneRea = resp.DatiIdentificativi_DataIscrizioneRea;
+                DateTime DataIscrizioneReaAsDate = resp.DatiIdentificativi_DataIscrizioneReaAsDate ();
+                string FormaGiuridica = resp.DatiIdentificativi_FormaGiuridica_Descrizione;
+                string Comune = resp.DatiIdentificativi_IndirizzoLocalizzazione_Comune;
+                string PEC = resp.DatiIdentificativi_IndirizzoPostaCertificata;
+            }
+        }
+
+        private static void TestST027()
+        {
+            var cli = new Client (URL, "040007", "INIZIALE");
+
+            // Stays null unless the update returns, so any caught exception skips the reads.
+            RespST027 resp = null;
+
+            try
+            {
+                string user = "user00001";
+                resp = cli.ST027 ("040007", "1001", "12.4963655", "41.9027835", "21", "GPS", user);
+            }
+            catch (ConnectionException can) {
+                string m = can.Message;
+            } catch (ServerException serv) {
+                string m = serv.Message;
+            } catch (AuthenticationException auth) {
+                string m = auth.Message;
+            } catch (PermissionDeniedException perm) {
+                string m = perm.Message;
+            } catch (RequestException req) {
+                string m = req.Message;
+            } catch (ADEException ade) {
+                string m = ade.Message;
+            }
+
+            if (resp != null)
+            {
+                foreach (GalmeNo.ANNCSU.Dati dati in resp.Dati)
+                {
+                    string progressivoCivico = dati.progressivoCivico;
+                    string numeroCivico = dati.numeroCivico;
+                    string esponente = dati.esponente;
+                    string coordinataX = dati.coordinataX;
+                    string coordinataY = dati.coordinataY;
+                    string coordinataZ = dati.coordinataZ;
+                    string metodoRilevazione = dati.metodoRilevazione;
+                    DateTime dataInizio = dati.DataInizioAsDate ();
+                }
             }
         }
     }

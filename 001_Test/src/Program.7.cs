@@ -13,7 +13,7 @@ namespace Test
         /// </summary>
         static void TestST029_Richiesta()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             // Stays null when any caught gateway exception is thrown, so the null check below is
             // the only thing that separates success from a handled failure.
             RespST029 result = null;
@@ -59,7 +59,7 @@ namespace Test
         /// </summary>
         static void TestST029_RecuperoDati()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST029 result = null;
             try
             {
@@ -123,7 +123,7 @@ namespace Test
         /// </summary>
         static void TestST030()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST030 result = null;
             try
             {
@@ -175,7 +175,7 @@ namespace Test
         /// </summary>
         static void TestST031()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST031 result = null;
             try
             {
@@ -225,7 +225,7 @@ namespace Test
         /// </summary>
         static void TestST032()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST032 result = null;
             try
             {
@@ -281,7 +281,7 @@ namespace Test
         /// </summary>
         static void TestST033()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST033 result = null;
             try
             {
@@ -336,7 +336,7 @@ namespace Test
         /// </summary>
         static string TestST034_Richiesta()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST034 result = null;
             try
             {
@@ -385,7 +385,7 @@ namespace Test
         /// </summary>
         static string TestST035_Richiesta()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST035 result = null;
             try
             {
@@ -432,7 +432,7 @@ namespace Test
         /// </summary>
         static string TestST036_Richiesta()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST036 result = null;
             try
             {
@@ -479,7 +479,7 @@ namespace Test
         /// </summary>
         static void TestST034_AnnullamentoRichiesta(string idRichiesta)
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST034 result = null;
             try
             {
@@ -524,7 +524,7 @@ namespace Test
         /// </summary>
         static void TestST035_AnnullamentoRichiesta(string idRichiesta)
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST035 result = null;
             try
             {
@@ -567,7 +567,7 @@ namespace Test
         /// </summary>
         static void TestST036_AnnullamentoRichiesta(string idRichiesta)
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST036 result = null;
             try
             {
@@ -610,7 +610,7 @@ namespace Test
         /// </summary>
         static void TestST034_RecuperoDati(string idRichiesta)
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST034 result = null;
             try
             {
@@ -660,7 +660,7 @@ namespace Test
         /// </summary>
         static void TestST035_RecuperoDati(string idRichiesta)
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST035 result = null;
             try
             {
@@ -715,7 +715,7 @@ namespace Test
         /// </summary>
         static void TestST036_RecuperoDati(string idRichiesta)
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST036 result = null;
             try
             {
@@ -769,7 +769,7 @@ namespace Test
         /// </summary>
         static void TestST037()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST037 result = null;
             try
             {
@@ -892,7 +892,7 @@ namespace Test
         /// </summary>
         static void TestST037Generalita()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             // Assumes the Generalita constructor creates nominativo, dataNascita, luogoNascita and
             // luogoNascita.comune. Otherwise the assignments below throw.
             Generalita generalita = new Generalita();
@@ -1022,7 +1022,7 @@ namespace Test
         /// </summary>
         static void TestST037IdANPR()
         {
-            Client client = new Client("http://203.0.113.10", "000000", "PASSWORD_PLACEHOLDER");
+            Client client = new Client(URL, "000000", "PASSWORD_PLACEHOLDER");
             RespST037 result = null;
             try
             {

@@ -8,7 +8,7 @@ namespace Test {
         /// assigns, or null when any gateway exception was caught.
         /// </summary>
         static String TestST038_Richiesta() {
-            Client gatewayClient = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST038 resp = null;
             try {
                 String codOperatore = "user00001";
@@ -53,7 +53,7 @@ namespace Test {
         /// must come from an earlier request made against the same municipality code.
         /// </summary>
         static void TestST038_AnnullamentoRichiesta(String idOperazioneANPR) {
-            Client gatewayClient = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST038 resp = null;
             try {
                 String codOperatore = "user00001";
@@ -89,7 +89,7 @@ namespace Test {
         /// subject.
         /// </summary>
         static void TestST038_RecuperoDati(String idOperazioneANPR) {
-            Client gatewayClient = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST038 resp = null;
             try {
                 String codOperatore = "user00001";
@@ -121,7 +121,7 @@ namespace Test {
                 // The loop assumes soggetti is not null whenever resp is not null; a missing list
                 // would throw here rather than in the try block above, so none of the catches
                 // would handle it.
-                foreach(ANPR.CodiceFiscaleIdANPR codiceFiscaleIdANPR in resp.soggetti) {
+                foreach(GalmeNo.ANPR.CodiceFiscaleIdANPR codiceFiscaleIdANPR in resp.soggetti) {
                     String codiceFiscale = codiceFiscaleIdANPR.codiceFiscale;
                     String idANPR = codiceFiscaleIdANPR.idANPR;
                     // Each subject also carries an operation id of its own, separate from the one
@@ -136,7 +136,7 @@ namespace Test {
         /// field of the response.
         /// </summary>
         static void TestST039() {
-            Client gatewayClient = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST039 resp = null;
             try {
                 String codOperatore = "user00001";
@@ -230,7 +230,7 @@ namespace Test {
         /// name with a Generalita argument in place of the tax code string.
         /// </summary>
         static void TestST039Generalita() {
-            Client gatewayClient = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             // The nested members are assigned straight after construction, so the Generalita
             // constructor is expected to create nominativo, dataNascita and luogoNascita.comune;
             // otherwise these assignments would throw outside the try block.
@@ -332,7 +332,7 @@ namespace Test {
         /// an overload of ST039, and reads the same response fields.
         /// </summary>
         static void TestST039IdANPR() {
-            Client gatewayClient = new Client("http://203.0.113.10", "040007", "INIZIALE");
+            Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST039 resp = null;
             try {
                 String codOperatore = "user00001";

@@ -10,7 +10,7 @@ namespace Test
     /// Every Client built in the tests shown takes these three values, so a change here reaches all
     /// of them at once.
     /// </summary>
-    private const string URL = "http://203.0.113.10";
+    private static string URL = "http://203.0.113.10";
     private const string CODICE_COMUNE = "040007";
     private const string PASSWORD = "PASSWORD_PLACEHOLDER";
 
@@ -20,6 +20,9 @@ namespace Test
     /// </summary>
     static void Main(string[] args)
     {
+      // The first argument, when given, is the gateway address for every Client built below.
+      if (args.Length > 0)
+        URL = args[0];
       TestST039();
       TestST039Generalita();
       TestST039IdANPR();

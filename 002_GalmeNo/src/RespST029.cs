@@ -1,7 +1,5 @@
 using System;
 using System.Globalization;
-using Zenledex.Kernel.Gateway;
-using GalmeNo.INAD;
 
 namespace GalmeNo {
 
