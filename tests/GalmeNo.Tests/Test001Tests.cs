@@ -1,0 +1,40 @@
+using System.Collections.Generic;
+using System.Reflection;
+using System.Threading;
+using Xunit;
+
+namespace GalmeNo.Tests
+{
+    [Collection("gateway")]
+    public class Test001Tests
+    {
+        private readonly GatewayFixture gateway;
+
+        public Test001Tests(GatewayFixture gateway)
+        {
+            this.gateway = gateway;
+        }
+
+        /// <summary>
+        /// 001_Test's Main, pointed at the stand-in, ends normally and every one of its 69 calls is
+        /// answered ok.
+        /// </summary>
+        [Fact]
+        public void MainTerminaEOgniRichiestaEServita()
+        {
+            int prima = gateway.Righe().Count;
+            MethodInfo main = Assembly.Load("Test").GetType("Test.Program", true).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
+            main.Invoke(null, new object[] { new[] { gateway.Url } });
+
+            List<string> righe = gateway.Righe();
+            for (int i = 0; i < 50 && righe.Count < prima + 69; i++)
+            {
+                Thread.Sleep(100);
+                righe = gateway.Righe();
+            }
+            List<string> nuove = righe.GetRange(prima, righe.Count - prima);
+            Assert.Equal(69, nuove.Count);
+            Assert.All(nuove, r => Assert.EndsWith(" ok", r));
+        }
+    }
+}
