@@ -54,12 +54,35 @@ namespace GalmeNo.Tests
         }
 
         /// <summary>
-        /// The lines the stand-in printed so far, one a request.
+        /// The lines the stand-in printed so far, one a request, once there are at least almeno
+        /// of them (or five seconds have passed).
         /// </summary>
-        public List<string> Righe()
+        public List<string> Righe(int almeno = 0)
         {
-            lock (righe)
-                return new List<string>(righe);
+            for (int i = 0; ; i++)
+            {
+                lock (righe)
+                    if (righe.Count >= almeno || i == 50)
+                        return new List<string>(righe);
+                Thread.Sleep(100);
+            }
+        }
+
+        /// <summary>
+        /// How many lines the stand-in has printed, once its output has been still for 300 ms, so
+        /// that the lines of requests already answered are all counted.
+        /// </summary>
+        public int Conta()
+        {
+            for (int n = -1; ; Thread.Sleep(300))
+            {
+                lock (righe)
+                {
+                    if (righe.Count == n)
+                        return n;
+                    n = righe.Count;
+                }
+            }
         }
 
         public static int PortaLibera()

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Reflection;
-using System.Threading;
 using Xunit;
 
 namespace GalmeNo.Tests
@@ -22,16 +21,11 @@ namespace GalmeNo.Tests
         [Fact]
         public void MainTerminaEOgniRichiestaEServita()
         {
-            int prima = gateway.Righe().Count;
+            int prima = gateway.Conta();
             MethodInfo main = Assembly.Load("Test").GetType("Test.Program", true).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
             main.Invoke(null, new object[] { new[] { gateway.Url } });
 
-            List<string> righe = gateway.Righe();
-            for (int i = 0; i < 50 && righe.Count < prima + 69; i++)
-            {
-                Thread.Sleep(100);
-                righe = gateway.Righe();
-            }
+            List<string> righe = gateway.Righe(prima + 69);
             List<string> nuove = righe.GetRange(prima, righe.Count - prima);
             Assert.Equal(69, nuove.Count);
             Assert.All(nuove, r => Assert.EndsWith(" ok", r));
