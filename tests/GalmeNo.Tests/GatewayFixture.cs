@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
+using System.Net.Http;
 using System.Net.Sockets;
 using System.Threading;
 using Xunit;
@@ -17,6 +18,8 @@ namespace GalmeNo.Tests
     {
         private readonly Process gateway;
         private readonly List<string> righe = new List<string>();
+        private readonly HttpClient http = new HttpClient();
+        private int segni;
 
         public string Url { get; }
 
@@ -35,7 +38,15 @@ namespace GalmeNo.Tests
             avvio.ArgumentList.Add("--urls");
             avvio.ArgumentList.Add(Url);
             gateway = Process.Start(avvio);
-            gateway.OutputDataReceived += (s, e) => { if (e.Data != null) lock (righe) righe.Add(e.Data); };
+            gateway.OutputDataReceived += (s, e) =>
+            {
+                if (e.Data != null)
+                    lock (righe)
+                    {
+                        righe.Add(e.Data);
+                        Monitor.PulseAll(righe);
+                    }
+            };
             gateway.BeginOutputReadLine();
 
             Uri uri = new Uri(Url);
@@ -54,33 +65,41 @@ namespace GalmeNo.Tests
         }
 
         /// <summary>
-        /// The lines the stand-in printed so far, one a request, once there are at least almeno
-        /// of them (or five seconds have passed).
+        /// The lines the stand-in printed for the requests that azione makes, one a request, in
+        /// order. A mark, a post to a service the stand-in does not know, is waited for before and
+        /// after azione: the stand-in prints each line before it replies, so the lines between the
+        /// two marks are exactly those of azione's requests.
         /// </summary>
-        public List<string> Righe(int almeno = 0)
+        public List<string> Richieste(Action azione)
         {
-            for (int i = 0; ; i++)
-            {
-                lock (righe)
-                    if (righe.Count >= almeno || i == 50)
-                        return new List<string>(righe);
-                Thread.Sleep(100);
-            }
+            int da = Segna() + 1;
+            azione();
+            int a = Segna();
+            lock (righe)
+                return righe.GetRange(da, a - da);
         }
 
         /// <summary>
-        /// How many lines the stand-in has printed, once its output has been still for 300 ms, so
-        /// that the lines of requests already answered are all counted.
+        /// Posts the next mark and waits until its line has arrived; hands back that line's index.
+        /// The minute is only a guard against a hang.
         /// </summary>
-        public int Conta()
+        private int Segna()
         {
-            for (int n = -1; ; Thread.Sleep(300))
+            string segno = "SEGNO" + ++segni;
+            using (HttpResponseMessage risposta = http.PostAsync(Url + "/" + segno, new StringContent("")).Result)
+                Assert.Equal(HttpStatusCode.NotFound, risposta.StatusCode);
+            Stopwatch tempo = Stopwatch.StartNew();
+            lock (righe)
             {
-                lock (righe)
+                for (; ; )
                 {
-                    if (righe.Count == n)
-                        return n;
-                    n = righe.Count;
+                    int i = righe.IndexOf(segno + " - 404");
+                    if (i >= 0)
+                        return i;
+                    TimeSpan resta = TimeSpan.FromMinutes(1) - tempo.Elapsed;
+                    if (resta <= TimeSpan.Zero)
+                        throw new TimeoutException("the stand-in's line " + segno + " did not arrive");
+                    Monitor.Wait(righe, resta);
                 }
             }
         }
@@ -96,6 +115,7 @@ namespace GalmeNo.Tests
 
         public void Dispose()
         {
+            http.Dispose();
             gateway.Kill(true);
             gateway.WaitForExit();
         }

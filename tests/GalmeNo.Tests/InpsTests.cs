@@ -123,9 +123,7 @@ namespace GalmeNo.Tests
                     }
                 }
             };
-            int prima = gateway.Conta();
-            Assert.NotNull(client.ST018_Flusso("040007", flusso, "user00001", "21"));
-            Assert.Equal("ST018 040099 ok", gateway.Righe(prima + 1)[prima]);
+            Assert.Equal(new[] { "ST018 040099 ok" }, gateway.Richieste(() => Assert.NotNull(client.ST018_Flusso("040007", flusso, "user00001", "21"))));
         }
 
         [Fact]
@@ -138,9 +136,7 @@ namespace GalmeNo.Tests
                 IdentificazioneFlussoNome = "SINBA-040007-2024-01",
                 SINBA = new[] { new GalmeNo.SIUSSSinba.SINBA { IDBeneficiario = "A1B2C3D4E5F6G7H8", PrestazioniCodicePrestazione = new[] { "A2.02" } } }
             };
-            int prima = gateway.Conta();
-            Assert.NotNull(client.ST019_Flusso("040007", flusso, "user00001", "21"));
-            Assert.Equal("ST019 040099 ok", gateway.Righe(prima + 1)[prima]);
+            Assert.Equal(new[] { "ST019 040099 ok" }, gateway.Richieste(() => Assert.NotNull(client.ST019_Flusso("040007", flusso, "user00001", "21"))));
         }
     }
 }

@@ -21,12 +21,8 @@ namespace GalmeNo.Tests
         [Fact]
         public void MainTerminaEOgniRichiestaEServita()
         {
-            int prima = gateway.Conta();
             MethodInfo main = Assembly.Load("Test").GetType("Test.Program", true).GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static);
-            main.Invoke(null, new object[] { new[] { gateway.Url } });
-
-            List<string> righe = gateway.Righe(prima + 69);
-            List<string> nuove = righe.GetRange(prima, righe.Count - prima);
+            List<string> nuove = gateway.Richieste(() => main.Invoke(null, new object[] { new[] { gateway.Url } }));
             Assert.Equal(69, nuove.Count);
             Assert.All(nuove, r => Assert.EndsWith(" ok", r));
         }
