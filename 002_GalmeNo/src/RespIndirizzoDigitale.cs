@@ -29,7 +29,7 @@ namespace GalmeNo
             DateTime dt;
             // The pattern needs whole seconds and a literal Z. Fractional seconds or a numeric
             // offset make the parse fail, giving MinValue.
-            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out dt))
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out dt))
                 dt = DateTime.MinValue;
 
             return dt;

@@ -22,14 +22,13 @@ namespace GalmeNo
         }
 
         /// <summary>
-        /// The literal "Z" is matched as text, not read as UTC, so "2023-05-10T08:30:00Z" becomes
-        /// 08:30 with Kind Local and no offset shift. Fractional seconds or an offset like "+02:00"
-        /// fail and give DateTime.MinValue.
+        /// The trailing "Z" marks UTC, so "2023-05-10T08:30:00Z" becomes 08:30 with Kind Utc.
+        /// Fractional seconds or an offset like "+02:00" fail and give DateTime.MinValue.
         /// </summary>
         private DateTime parseISODate(string date)
         {
             if(!DateTime.TryParseExact(date, @"yyyy-MM-dd\THH:mm:ss\Z", CultureInfo.InvariantCulture,
-                DateTimeStyles.AssumeLocal,out var dt))
+                DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal,out var dt))
                 dt = DateTime.MinValue;
             return dt;
         }

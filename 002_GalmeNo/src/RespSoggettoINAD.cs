@@ -34,7 +34,7 @@ namespace GalmeNo
         {
             DateTime dt;
             // Needs whole seconds and a literal Z; any other form returns MinValue.
-            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeLocal, out dt))
+            if (!DateTime.TryParseExact(date, "yyyy-MM-dd\\THH:mm:ss\\Z", CultureInfo.InvariantCulture, DateTimeStyles.AssumeUniversal | DateTimeStyles.AdjustToUniversal, out dt))
                 dt = DateTime.MinValue;
 
             return dt;

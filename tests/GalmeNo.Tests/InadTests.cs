@@ -1,3 +1,4 @@
+using System;
 using Xunit;
 
 namespace GalmeNo.Tests
@@ -36,7 +37,11 @@ namespace GalmeNo.Tests
             string id = client.ST029_Richiesta("000000", new[] { "BNCLRA85M41F205X", "VRDMRA73H02L259X" }, "Pratica N. 1").idRichiesta;
             Assert.False(string.IsNullOrEmpty(id));
 
+            DateTime prima = DateTime.UtcNow.AddSeconds(-1);
             RespST029 r = client.ST029_RecuperoDati("000000", id);
+            DateTime estratta = r.soggetti[0].dataEstrazioneAsDate();
+            Assert.Equal(DateTimeKind.Utc, estratta.Kind);
+            Assert.InRange(estratta, prima, DateTime.UtcNow);
             Assert.Equal(id, r.idRichiesta);
             Assert.Equal(new[] { "BNCLRA85M41F205X", "VRDMRA73H02L259X" }, new[] { r.soggetti[0].codiceFiscale, r.soggetti[1].codiceFiscale });
             Assert.Equal("laura.bianchi@legalmail.it", r.soggetti[0].indirizziDigitali[0].indirizzoDigitale);
