@@ -57,8 +57,7 @@ namespace GalmeNo.ANNCSU
         }
         public DateTime DataInizioAsDate()
         {
-            var result = parseDate(dataInizio);
-            return result;
+            return parseDate(dataInizio);
         }
         /// <summary>
         /// An absent end date also comes back as DateTime.MinValue, so callers cannot tell an
@@ -66,18 +65,15 @@ namespace GalmeNo.ANNCSU
         /// </summary>
         public DateTime DataFineAsDate()
         {
-            var result = parseDate(dataFine);
-            return result;
+            return parseDate(dataFine);
         }
         public DateTime DataInizioValiditaAmministrativaAsDate()
         {
-            var result = parseDateIT(this.dataInizioValiditaAmministrativa);
-            return result;
+            return parseDateIT(this.dataInizioValiditaAmministrativa);
         }
         public DateTime DataFineValiditaAmministrativaAsDate()
         {
-            var result = parseDateIT(this.dataFineValiditaAmministrativa);
-            return result;
+            return parseDateIT(this.dataFineValiditaAmministrativa);
         }        
         #endregion
     }

@@ -123,8 +123,7 @@ namespace GalmeNo.ISEE {
 			// than 1234.5. Leading or trailing spaces, a sign, parentheses for a negative number
 			// and exponents are also accepted.
 			if (!double.TryParse(num, NumberStyles.Any, CultureInfo.InvariantCulture, out n)) {
-				// A float literal widened to double. The value stays exactly 0.
-				n = 0.0f;
+				n = 0;
 			}
 
 			return n;

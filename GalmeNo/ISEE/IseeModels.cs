@@ -70,28 +70,23 @@ namespace GalmeNo.ISEE
         /// </summary>
         public int Saldo3112AsNumber()
         {
-            var result = parseInt(Saldo3112);
-            return result;
+            return parseInt(Saldo3112);
         }
         public int ConsistenzaMediaAsNumber()
         {
-            var result = parseInt(ConsistenzaMedia);
-            return result;
+            return parseInt(ConsistenzaMedia);
         }
         public int ValoreAsNumber()
         {
-            var result = parseInt(Valore);
-            return result;
+            return parseInt(Valore);
         }
         public DateTime DataInizioAsDate()
         {
-            var result = parseDate(DataInizio);
-            return result;
+            return parseDate(DataInizio);
         }
         public DateTime DataFineAsDate()
         {
-            var result = parseDate(DataFine);
-            return result;
+            return parseDate(DataFine);
         }
         #endregion
     }
@@ -143,8 +138,7 @@ namespace GalmeNo.ISEE
         }
         public DateTime DataControlloAEAsDate()
         {
-            var result = parseDate(DataControlloAE);
-            return result;
+            return parseDate(DataControlloAE);
         }
         #endregion
     }
