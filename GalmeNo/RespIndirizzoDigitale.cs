@@ -4,11 +4,11 @@ using System.Globalization;
 namespace GalmeNo
 {
     /// <summary>
-    /// One digital address returned by ST013; the fields stay raw strings until converted.
+    /// One digital address returned by ST012 and ST029; the fields stay raw strings until converted.
     /// </summary>
     public class RespIndirizzoDigitale
     {
-        //Risposta del servizio ST013
+        //Risposta dei servizi ST012 e ST029
         public string indirizzoDigitale { get; init; }
         public string professione { get; init; }
         public string motivazioneCessazione { get; init; }

@@ -4,11 +4,11 @@ using System.Globalization;
 namespace GalmeNo
 {
     /// <summary>
-    /// ST013 result for one subject: the extraction time and any digital addresses found.
+    /// ST029 result for one subject: the extraction time and any digital addresses found.
     /// </summary>
     public class RespSoggettoINAD
     {
-        //Risposta del servizio ST013
+        //Risposta del servizio ST029
         public string codiceFiscale { get; init; }
         /// <summary>
         /// A timestamp string, so it is read with the ISO pattern, not yyyy-MM-dd.
