@@ -5,17 +5,17 @@ using Xunit;
 namespace GalmeNo.Tests
 {
     [Collection("gateway")]
-    public class Test001Tests
+    public class ProgramTests
     {
         private readonly GatewayFixture gateway;
 
-        public Test001Tests(GatewayFixture gateway)
+        public ProgramTests(GatewayFixture gateway)
         {
             this.gateway = gateway;
         }
 
         /// <summary>
-        /// 001_Test's Main, pointed at the stand-in, ends normally and every one of its 69 calls is
+        /// Test's Main, pointed at the stand-in, ends normally and every one of its 69 calls is
         /// answered ok.
         /// </summary>
         [Fact]
