@@ -18,7 +18,7 @@ namespace Test
         {
             // Every test builds its own Client with the same three arguments. Its second argument,
             // "040007", also appears as the third argument of the ST call below, in every test.
-            Client test = new Client(URL, "040007", "INIZIALE");
+            Client client = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             // These chained assignments write into members that Generalita already holds. If
@@ -43,11 +43,11 @@ namespace Test
             // its own base type, so reorder them only with the exception hierarchy in view.
             try
             {
-                String userId = "user00001"; // inserire qui uno userId di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
-                Int32 clientId = 21;
+                String idOperatore = "user00001"; // inserire qui un idOperatore di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
+                Int32 idUfficio = 21;
                 // The first three arguments come from the locals above and the constructor value.
                 // The last is a free-text string, the same in all six tests.
-                result = test.ST003(userId, clientId, "040007", gen, "Pratica N. 987654321");
+                result = client.ST003(idOperatore, idUfficio, "040007", gen, "Pratica N. 987654321");
             }
             catch (ConnectionException ex)
             {
@@ -142,7 +142,7 @@ namespace Test
         /// </summary>
         private static void TestST004Generalita()
         {
-            Client test = new Client(URL, "040007", "INIZIALE");
+            Client client = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Rossi";
@@ -157,9 +157,9 @@ namespace Test
 
             try
             {
-                String userId = "user00001"; // inserire qui uno userId di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
-                Int32 clientId = 21;
-                result = test.ST004(userId, clientId, "040007", gen, "Pratica N. 987654321");
+                String idOperatore = "user00001"; // inserire qui un idOperatore di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
+                Int32 idUfficio = 21;
+                result = client.ST004(idOperatore, idUfficio, "040007", gen, "Pratica N. 987654321");
             }
             catch (ConnectionException ex)
             {
@@ -238,7 +238,7 @@ namespace Test
         /// </summary>
         private static void TestST005Generalita()
         {
-            Client test = new Client(URL, "040007", "INIZIALE");
+            Client client = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Rossi";
@@ -253,9 +253,9 @@ namespace Test
 
             try
             {
-                String userId = "user00001"; // inserire qui uno userId di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
-                Int32 clientId = 21;
-                result = test.ST005(userId, clientId, "040007", gen, "Pratica N. 987654321");
+                String idOperatore = "user00001"; // inserire qui un idOperatore di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
+                Int32 idUfficio = 21;
+                result = client.ST005(idOperatore, idUfficio, "040007", gen, "Pratica N. 987654321");
             }
             catch (ConnectionException ex)
             {
@@ -335,7 +335,7 @@ namespace Test
         /// </summary>
         private static void TestST006Generalita()
         {
-            Client test = new Client(URL, "040007", "INIZIALE");
+            Client client = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Rossi";
@@ -350,9 +350,9 @@ namespace Test
 
             try
             {
-                String userId = "user00001"; // inserire qui uno userId di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
-                Int32 clientId = 21;
-                result = test.ST006(userId, clientId, "040007", gen, "Pratica N. 987654321");
+                String idOperatore = "user00001"; // inserire qui un idOperatore di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
+                Int32 idUfficio = 21;
+                result = client.ST006(idOperatore, idUfficio, "040007", gen, "Pratica N. 987654321");
             }
             catch (ConnectionException ex)
             {
@@ -494,7 +494,7 @@ namespace Test
         /// </summary>
         private static void TestST007Generalita()
         {
-            Client test = new Client(URL, "040007", "INIZIALE");
+            Client client = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Soggetto";
@@ -509,9 +509,9 @@ namespace Test
 
             try
             {
-                String userId = "user00001"; // inserire qui uno userId di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
-                Int32 clientId = 21;
-                result = test.ST007(userId, clientId, "040007", gen, "Pratica N. 987654321");
+                String idOperatore = "user00001"; // inserire qui un idOperatore di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
+                Int32 idUfficio = 21;
+                result = client.ST007(idOperatore, idUfficio, "040007", gen, "Pratica N. 987654321");
             }
             catch (ConnectionException ex)
             {
@@ -620,7 +620,7 @@ namespace Test
         /// </summary>
         private static void TestST008Generalita()
         {
-            Client test = new Client(URL, "040007", "INIZIALE");
+            Client client = new Client(URL, "040007", "INIZIALE");
 
             Generalita gen = new Generalita();
             gen.nominativo.cognome = "Quarto";
@@ -635,9 +635,9 @@ namespace Test
 
             try
             {
-                String userId = "user00001"; // inserire qui uno userId di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
-                Int32 clientId = 21;
-                result = test.ST008(userId, clientId, "040007", gen, "Pratica N. 987654321");
+                String idOperatore = "user00001"; // inserire qui un idOperatore di vostra scelta per usufruire dei parametri di configurazione specifici per quell'utenza
+                Int32 idUfficio = 21;
+                result = client.ST008(idOperatore, idUfficio, "040007", gen, "Pratica N. 987654321");
             }
             catch (ConnectionException ex)
             {

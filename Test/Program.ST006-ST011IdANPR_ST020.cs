@@ -23,13 +23,13 @@ namespace Test
             // that derives from another must stay ahead of its base.
             try
             {
-                // clientUser and idClient are scoped to the try block, so they cannot be read
+                // idOperatore and idUfficio are scoped to the try block, so they cannot be read
                 // after a failed call.
-                string clientUser = "user00001";
-                int idClient = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // codiceComuneRichiesta gets the same value the client was built with as
                 // codiceComune. Change both together to keep them matching.
-                resp = WS.ST006_IdANPR(clientUser, idClient, codiceComuneRichiesta: "040007", idANPR: "TR76929XO", causale: "Pratica N. 987654321");
+                resp = WS.ST006_IdANPR(idOperatore, idUfficio, codiceComuneRichiesta: "040007", idANPR: "TR76929XO", causale: "Pratica N. 987654321");
             }
             catch (ConnectionException ex) { string errMessage = ex.Message; }
             catch (ServerException ex) { string errMessage = ex.Message; }
@@ -157,10 +157,10 @@ namespace Test
             // a call that returned a value.
             try
             {
-                string clientUser = "user00001";
-                int idClient = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // codiceComuneRichiesta again matches the client's codiceComune.
-                resp = WS.ST007_IdANPR(clientUser, idClient, codiceComuneRichiesta: "040007", idANPR: "SQ53851E5", causale: "Pratica N. 987654321");
+                resp = WS.ST007_IdANPR(idOperatore, idUfficio, codiceComuneRichiesta: "040007", idANPR: "SQ53851E5", causale: "Pratica N. 987654321");
             }
             catch (ConnectionException ex) { string errMessage = ex.Message; }
             catch (ServerException ex) { string errMessage = ex.Message; }
@@ -257,10 +257,10 @@ namespace Test
             // resp stays null on any of the six caught exceptions, which skips the reads below.
             try
             {
-                string clientUser = "user00001";
-                int idClient = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // codiceComuneRichiesta again matches the client's codiceComune.
-                resp = WS.ST008_IdANPR(clientUser, idClient, codiceComuneRichiesta: "040007", idANPR: "ZR13449T3", causale: "Pratica N. 987654321");
+                resp = WS.ST008_IdANPR(idOperatore, idUfficio, codiceComuneRichiesta: "040007", idANPR: "ZR13449T3", causale: "Pratica N. 987654321");
             }
             catch (ConnectionException ex) { string errMessage = ex.Message; }
             catch (ServerException ex) { string errMessage = ex.Message; }
@@ -414,10 +414,10 @@ namespace Test
             // resp stays null on any caught exception, so the reads below are skipped.
             try
             {
-                string clientUser = "user00001";
-                int idClient = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // codiceComuneRichiesta again matches the client's codiceComune.
-                resp = WS.ST009_IdANPR(clientUser, idClient, codiceComuneRichiesta: "040007", idANPR: "LU59009GY", causale: "Pratica N. 987654321");
+                resp = WS.ST009_IdANPR(idOperatore, idUfficio, codiceComuneRichiesta: "040007", idANPR: "LU59009GY", causale: "Pratica N. 987654321");
             }
             catch (ConnectionException ex) { string errMessage = ex.Message; }
             catch (ServerException ex) { string errMessage = ex.Message; }
@@ -525,8 +525,7 @@ namespace Test
                 string attoMorteConiugeData = resp.attoMorteConiugeData;
                 DateTime attoMorteConiugeDataAsDate = resp.attoMorteConiugeDataAsDate();
                 string attoMorteConiugeTrascritto = resp.attoMorteConiugeTrascritto;
-                // ordineMatrimonioPrecedente is the last value this record exposes in the reads
-                // shown.
+                // ordineMatrimonioPrecedente is the last value this record exposes.
                 string ordineMatrimonioPrecedente = resp.ordineMatrimonioPrecedente;
             }
         }
@@ -546,10 +545,10 @@ namespace Test
             // resp stays null on any of the six caught exceptions, which skips the analysis.
             try
             {
-                string clientUser = "user00001";
-                int idClient = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // codiceComuneRichiesta again matches the client's codiceComune.
-                resp = WS.ST010_IdANPR(clientUser, idClient, codiceComuneRichiesta: "040007", idANPR: "TR76929XO", causale: "Pratica N. 987654321");
+                resp = WS.ST010_IdANPR(idOperatore, idUfficio, codiceComuneRichiesta: "040007", idANPR: "TR76929XO", causale: "Pratica N. 987654321");
             }
             catch (ConnectionException ex) { string errMessage = ex.Message; }
             catch (ServerException ex) { string errMessage = ex.Message; }
@@ -645,10 +644,10 @@ namespace Test
             // resp stays null on any of the six caught exceptions, which skips the analysis.
             try
             {
-                string clientUser = "user00001";
-                int idClient = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // codiceComuneRichiesta again matches the client's codiceComune.
-                resp = WS.ST011_IdANPR(clientUser, idClient, codiceComuneRichiesta: "040007", idANPR: "TR76929XO", causale: "Pratica N. 987654321");
+                resp = WS.ST011_IdANPR(idOperatore, idUfficio, codiceComuneRichiesta: "040007", idANPR: "TR76929XO", causale: "Pratica N. 987654321");
             }
             catch (ConnectionException ex) { string errMessage = ex.Message; }
             catch (ServerException ex) { string errMessage = ex.Message; }
@@ -744,11 +743,11 @@ namespace Test
             // after a successful call.
             try
             {
-                string clientUser = "user00001";
-                int idClient = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // This call takes codiceFiscale where the other tests pass idANPR. The remaining
                 // arguments are the same as theirs.
-                resp = WS.ST020(clientUser, idClient, codiceComuneRichiesta: "040007", codiceFiscale: "XXXYYY90C24H501X", causale: "Pratica N. 987654321");
+                resp = WS.ST020(idOperatore, idUfficio, codiceComuneRichiesta: "040007", codiceFiscale: "XXXYYY90C24H501X", causale: "Pratica N. 987654321");
             }
             catch (ConnectionException ex) { string errMessage = ex.Message; }
             catch (ServerException ex) { string errMessage = ex.Message; }

@@ -21,13 +21,13 @@ namespace Test {
       try
       {
         // Verifica in ANPR con chiamata funzione ST008
-        string codiceUtente = "user00001";
-        int codiceRuolo = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
         string codiceComune = "040007";
         string codiceFiscale = "QRTSGT90A01H501B";
         string numeroPratica = "Pratica N. 987654321";
 
-        res = anpr.ST008(codiceUtente, codiceRuolo, codiceComune, codiceFiscale, numeroPratica);
+        res = anpr.ST008(idOperatore, idUfficio, codiceComune, codiceFiscale, numeroPratica);
       }
 	  catch (ConnectionException e)
       {
@@ -196,13 +196,13 @@ namespace Test {
       try
       {
         // Verifica in ANPR con chiamata funzione ST009
-        string codiceUtente = "user00001";
-        int codiceRuolo = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
         string codiceComune = "040007";
         string codiceFiscale = "SCNSGT90A01H501Y";
         string numeroPratica = "Pratica N. 987654321";
 
-        res = anpr.ST009(codiceUtente, codiceRuolo, codiceComune, codiceFiscale, numeroPratica);
+        res = anpr.ST009(idOperatore, idUfficio, codiceComune, codiceFiscale, numeroPratica);
       }
 	  catch (ConnectionException e)
       {
@@ -339,15 +339,15 @@ namespace Test {
       try
       {
         // Verifica in ANPR con chiamata funzione ST010
-        string codiceUtente = "user00001";
-        int codiceRuolo = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
         string codiceComune = "040007";
         // ST010 and ST011 send the same codice fiscale, so the father and mother replies describe
         // one subject.
         string codiceFiscale = "RSSLGU90C24H501L";
         string numeroPratica = "Pratica N. 987654321";
 
-        res = anpr.ST010(codiceUtente, codiceRuolo, codiceComune, codiceFiscale, numeroPratica);
+        res = anpr.ST010(idOperatore, idUfficio, codiceComune, codiceFiscale, numeroPratica);
       }
       catch(ConnectionException e)
       {
@@ -451,13 +451,13 @@ namespace Test {
       try
       {
         // Verifica in ANPR con chiamata funzione ST011
-        string codiceUtente = "user00001";
-        int codiceRuolo = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
         string codiceComune = "040007";
         string codiceFiscale = "RSSLGU90C24H501L";
         string numeroPratica = "Pratica N. 987654321";
 
-        res = anpr.ST011(codiceUtente, codiceRuolo, codiceComune, codiceFiscale, numeroPratica);
+        res = anpr.ST011(idOperatore, idUfficio, codiceComune, codiceFiscale, numeroPratica);
       }
       catch(ConnectionException e)
       {
@@ -567,8 +567,8 @@ namespace Test {
         string codiceFiscale = "VRDMRA73H02L259X";
         string numeroPratica = "Pratica N. 987654321";
 
-        // Unlike the registry calls, ST012 takes no user code or role, only the municipality, the
-        // codice fiscale and the practice number.
+        // Unlike the registry calls, ST012 takes no operator or office id, only the municipality,
+        // the codice fiscale and the practice number.
         res = inad.ST012(codiceComune, codiceFiscale, numeroPratica);
       }
       catch (ConnectionException e)
@@ -646,14 +646,14 @@ namespace Test {
       try
       {
         // Verifica in ANPR con chiamata funzione ST001
-        string codiceUtente = "user00001";
-        int codiceRuolo = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
         string codiceComune = "040007";
         string numeroPratica = "Pratica N. 987654321";
 
-        // ST001 and ST002 take a Generalita in place of a codice fiscale. The user, role,
+        // ST001 and ST002 take a Generalita in place of a codice fiscale. The operator, office,
         // municipality and practice arguments match the ST008 to ST011 calls.
-        res = anpr.ST001(codiceUtente, codiceRuolo, codiceComune, generalita, numeroPratica);
+        res = anpr.ST001(idOperatore, idUfficio, codiceComune, generalita, numeroPratica);
       }
       catch(ConnectionException e)
       {
@@ -756,12 +756,12 @@ namespace Test {
       try
       {
         // Verifica in ANPR con chiamata funzione ST002
-        string codiceUtente = "user00001";
-        int codiceRuolo = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
         string codiceComune = "040007";
         string numeroPratica = "Pratica N. 987654321";
 
-        res = anpr.ST002(codiceUtente, codiceRuolo, codiceComune, generalita, numeroPratica);
+        res = anpr.ST002(idOperatore, idUfficio, codiceComune, generalita, numeroPratica);
       }
       catch(ConnectionException e)
       {

@@ -14,7 +14,7 @@ namespace Test
         {
 
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
 
             // Istanza della classe per la generalita
             GalmeNo.Generalita generalita = new GalmeNo.Generalita();
@@ -45,12 +45,12 @@ namespace Test
                 // before the check after the try. It receives a value only when this call returns
                 // normally. If one of the caught exceptions is thrown, it stays null, and the
                 // block that reads the fields is skipped.
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
-                // The arguments go in this order: gateway user, dbCatalogo, the same code string
+                string idOperatore = "user00001";
+                int idUfficio = 21;
+                // The arguments go in this order: operator id, office id, the same code string
                 // passed to the Client constructor, the filled Generalita, and a final free
                 // string. The other samples pass them in the same order.
-                respST009 = Client.ST009(GWuser, dbCatalogo, "040007", generalita, "Pratica N. 987654321");
+                respST009 = client.ST009(idOperatore, idUfficio, "040007", generalita, "Pratica N. 987654321");
             }
             catch (GalmeNo.ConnectionException error)
             {
@@ -58,27 +58,27 @@ namespace Test
                 // always continues to the null check. Exception types not listed here are not
                 // caught and leave the method. If any of these types derives from another listed
                 // one, C# requires the derived catch to come first, or the code will not compile.
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.ServerException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.AuthenticationException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.PermissionDeniedException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.RequestException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.ANPRException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
 
             // eventuale utilizzo dei valori restituiti dalla risposta
@@ -200,7 +200,7 @@ namespace Test
         {
 
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
 
             // Istanza della classe per la generalita
             GalmeNo.Generalita generalita = new GalmeNo.Generalita();
@@ -220,37 +220,37 @@ namespace Test
             // chiamata alla funzione ST010
             try
             {
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // This is the same argument order as the ST009 call. Only the method name and the
                 // response type change.
-                respST010 = Client.ST010(GWuser, dbCatalogo, "040007", generalita, "Pratica N. 987654321");
+                respST010 = client.ST010(idOperatore, idUfficio, "040007", generalita, "Pratica N. 987654321");
             }
             catch (GalmeNo.ConnectionException error)
             {
                 // The message is discarded, so respST010 stays null and the reads below are
                 // skipped.
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.ServerException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.AuthenticationException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.PermissionDeniedException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.RequestException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
             catch (GalmeNo.ANPRException error)
             {
-                string tmp = error.Message;
+                string message = error.Message;
             }
 
             // eventuale utilizzo dei valori restituiti dalla risposta
@@ -332,7 +332,7 @@ namespace Test
         {
 
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
 
             // Istanza della classe per la generalita
             GalmeNo.Generalita generalita = new GalmeNo.Generalita();
@@ -350,11 +350,11 @@ namespace Test
             // chiamata alla funzione ST011
             try
             {
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // This is the same argument order as ST009 and ST010. The response type is
                 // RespST011.
-                respST011 = Client.ST011(GWuser, dbCatalogo, "040007", generalita, "Pratica N. 987654321");
+                respST011 = client.ST011(idOperatore, idUfficio, "040007", generalita, "Pratica N. 987654321");
             
             }
             catch (GalmeNo.ConnectionException error)
@@ -461,7 +461,7 @@ namespace Test
         static void TestST001IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");            
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");            
 			
             // istanza della risposta
             GalmeNo.RespST001 respST001 = null;
@@ -469,12 +469,12 @@ namespace Test
             // chiamata alla funzione ST001
             try
             {
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // The fourth argument is the identifier string itself, in the position where the
                 // Generalita-based calls pass the filled object. The ST001 to ST005 samples all
                 // pass the same identifier.
-                respST001 = Client.ST001_IdANPR(GWuser, dbCatalogo, "040007", "TR76929XO", "Pratica N. 987654321");
+                respST001 = client.ST001_IdANPR(idOperatore, idUfficio, "040007", "TR76929XO", "Pratica N. 987654321");
             
             }
             catch (GalmeNo.ConnectionException error)
@@ -579,7 +579,7 @@ namespace Test
         static void TestST002IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST002 respST002 = null;
@@ -587,10 +587,10 @@ namespace Test
             // chiamata alla funzione ST002
             try
             {
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // The identifier and the argument order are the same as in ST001_IdANPR.
-                respST002 = Client.ST002_IdANPR(GWuser, dbCatalogo, "040007", "TR76929XO", "Pratica N. 987654321");
+                respST002 = client.ST002_IdANPR(idOperatore, idUfficio, "040007", "TR76929XO", "Pratica N. 987654321");
             
             }
             catch (GalmeNo.ConnectionException error)
@@ -671,7 +671,7 @@ namespace Test
         static void TestST003IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST003 respST003 = null;
@@ -679,10 +679,10 @@ namespace Test
             // chiamata alla funzione ST003
             try
             {
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // The identifier and the argument order are the same as in the other IdANPR calls.
-                respST003 = Client.ST003_IdANPR(GWuser, dbCatalogo, "040007", "TR76929XO", "Pratica N. 987654321");
+                respST003 = client.ST003_IdANPR(idOperatore, idUfficio, "040007", "TR76929XO", "Pratica N. 987654321");
             
             }
             catch (GalmeNo.ConnectionException error)
@@ -771,7 +771,7 @@ namespace Test
         static void TestST004IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST004 respST004 = null;
@@ -779,10 +779,10 @@ namespace Test
             // chiamata alla funzione ST004
             try
             {
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // The identifier and the argument order are the same as in the other IdANPR calls.
-                respST004 = Client.ST004_IdANPR(GWuser, dbCatalogo, "040007", "TR76929XO", "Pratica N. 987654321");
+                respST004 = client.ST004_IdANPR(idOperatore, idUfficio, "040007", "TR76929XO", "Pratica N. 987654321");
             
             }
             catch (GalmeNo.ConnectionException error)
@@ -861,7 +861,7 @@ namespace Test
         static void TestST005IdANPR()
         {
             // Istanza client Gateway
-            GalmeNo.Client Client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
+            GalmeNo.Client client = new GalmeNo.Client(URL, "040007", "PASSWORD_PLACEHOLDER");
             
             // istanza della risposta
             GalmeNo.RespST005 respST005 = null;
@@ -869,10 +869,10 @@ namespace Test
             // chiamata alla funzione ST005
             try
             {
-                string GWuser = "user00001";
-                int dbCatalogo = 21;
+                string idOperatore = "user00001";
+                int idUfficio = 21;
                 // The identifier and the argument order are the same as in the other IdANPR calls.
-                respST005 = Client.ST005_IdANPR(GWuser, dbCatalogo, "040007", "TR76929XO", "Pratica N. 987654321");
+                respST005 = client.ST005_IdANPR(idOperatore, idUfficio, "040007", "TR76929XO", "Pratica N. 987654321");
             
             }
             catch (GalmeNo.ConnectionException error)

@@ -25,12 +25,12 @@ namespace Test
 
             try
             {
-                string user = "user00001";
-                int    idPratica = 21;
-                resp = cli.ST020 (user, idPratica, "040007", gen, "Pratica N. 987654321");
+                string idOperatore = "user00001";
+                int    idUfficio = 21;
+                resp = cli.ST020 (idOperatore, idUfficio, "040007", gen, "Pratica N. 987654321");
             }
-            catch (ConnectionException can) {
-                string m = can.Message;
+            catch (ConnectionException conn) {
+                string m = conn.Message;
             } catch (ServerException serv) {
                 string m = serv.Message;
             } catch (AuthenticationException auth) {
@@ -60,13 +60,13 @@ namespace Test
 
             try
             {
-                string user = "user00001";
-                string pass = "1234";
+                string idOperatore = "user00001";
+                string idUfficio = "1234";
                 resp = cli.ST014_CodiceFiscale ("017029", "RSSMRA70A01H501S", "2020-12-31", "A1.01",
-                                "ABCD-1234-ZQ2", "Da Erogare", "Ordinario", user, pass);
+                                "ABCD-1234-ZQ2", "Da Erogare", "Ordinario", idOperatore, idUfficio);
             }
-            catch (ConnectionException can) {
-                string m = can.Message;
+            catch (ConnectionException conn) {
+                string m = conn.Message;
             } catch (ServerException serv) {
                 string m = serv.Message;
             } catch (AuthenticationException auth) {
@@ -111,13 +111,13 @@ namespace Test
 
             try
             {
-                string user = "user00001";
-                string pass = "1234";
+                string idOperatore = "user00001";
+                string idUfficio = "1234";
                 resp = cli.ST013_CodiceFiscale ("017029", "RSSMRA70A01H501S", "2020-12-31", "A1.01",
-                                "ABCD-1234-ZQ2", "Da Erogare", user, pass);
+                                "ABCD-1234-ZQ2", "Da Erogare", idOperatore, idUfficio);
             }
-            catch (ConnectionException can) {
-                string m = can.Message;
+            catch (ConnectionException conn) {
+                string m = conn.Message;
             } catch (ServerException serv) {
                 string m = serv.Message;
             } catch (AuthenticationException auth) {
@@ -158,8 +158,8 @@ namespace Test
             {
                 resp = cli.ST025_CodiceFiscale ("040007", "01234560407");
             }
-            catch (ConnectionException can) {
-                string m = can.Message;
+            catch (ConnectionException conn) {
+                string m = conn.Message;
             } catch (ServerException serv) {
                 string m = serv.Message;
             } catch (AuthenticationException auth) {
@@ -198,8 +198,8 @@ namespace Test
             {
                 resp = cli.ST026_CodiceFiscale ("040007", "01234560407");
             }
-            catch (ConnectionException can) {
-                string m = can.Message;
+            catch (ConnectionException conn) {
+                string m = conn.Message;
             } catch (ServerException serv) {
                 string m = serv.Message;
             } catch (AuthenticationException auth) {
@@ -236,11 +236,11 @@ namespace Test
 
             try
             {
-                string user = "user00001";
-                resp = cli.ST027 ("040007", "1001", "12.4963655", "41.9027835", "21", "GPS", user);
+                string idOperatore = "user00001";
+                resp = cli.ST027 ("040007", "1001", "12.4963655", "41.9027835", "21", "GPS", idOperatore);
             }
-            catch (ConnectionException can) {
-                string m = can.Message;
+            catch (ConnectionException conn) {
+                string m = conn.Message;
             } catch (ServerException serv) {
                 string m = serv.Message;
             } catch (AuthenticationException auth) {

@@ -19,8 +19,8 @@ namespace Test
             RespST029 result = null;
             try
             {
-                String[] cfs = { "RSSMRA80A01H501U", "BNCLRA85M41F205X", "VRDGPP70C15L219K" };
-                result = client.ST029_Richiesta("000000", cfs, "Pratica N. 987654321");
+                String[] codiciFiscali = { "RSSMRA80A01H501U", "BNCLRA85M41F205X", "VRDGPP70C15L219K" };
+                result = client.ST029_Richiesta("000000", codiciFiscali, "Pratica N. 987654321");
             }
             catch(ConnectionException exception)
             {
@@ -605,8 +605,8 @@ namespace Test
         }
 
         /// <summary>
-        /// Retrieves bulk results for an ST034 id. idRichiesta2 is read so it can be compared
-        /// against the id that was passed in.
+        /// Retrieves bulk results for an ST034 id. idRichiestaRisposta is read so it can be
+        /// compared against the id that was passed in.
         /// </summary>
         static void TestST034_RecuperoDati(string idRichiesta)
         {
@@ -643,7 +643,7 @@ namespace Test
 
             if (result != null)
             {
-                string idRichiesta2 = result.idRichiesta;
+                string idRichiestaRisposta = result.idRichiesta;
                 // Assumes risposteMassive is non-null. If results are not ready, the response must
                 // still carry an array (empty or not), or foreach throws.
                 foreach (RispostaMassivaFrequenzaMancataSoggetto soggetto in result.risposteMassive)
@@ -693,7 +693,7 @@ namespace Test
 
             if (result != null)
             {
-                string idRichiesta2 = result.idRichiesta;
+                string idRichiestaRisposta = result.idRichiesta;
                 foreach (RispostaMassivaFrequenzaAnnoCorrenteSoggetto soggetto in result.risposteMassive)
                 {
                     string cf = soggetto.cf;
@@ -748,7 +748,7 @@ namespace Test
 
             if (result != null)
             {
-                string idRichiesta2 = result.idRichiesta;
+                string idRichiestaRisposta = result.idRichiesta;
                 foreach (RispostaMassivaFrequenzaAnnoPrecedenteSoggetto soggetto in result.risposteMassive)
                 {
                     string cf = soggetto.cf;
@@ -764,8 +764,8 @@ namespace Test
         }
 
         /// <summary>
-        /// Register lookup by tax code. Unlike the other services, it also takes a username and a
-        /// numeric client id ahead of the usual code.
+        /// Register lookup by tax code. Unlike the other services in this file, it also takes an
+        /// operator id and a numeric office id ahead of the usual code.
         /// </summary>
         static void TestST037()
         {
@@ -773,9 +773,9 @@ namespace Test
             RespST037 result = null;
             try
             {
-                String username = "user00001";
-                int idFruitore = 21;
-                result = client.ST037(username, idFruitore, "000000", "SCNSGT90A01H501Y", "Pratica N. 987654321");
+                String idOperatore = "user00001";
+                int idUfficio = 21;
+                result = client.ST037(idOperatore, idUfficio, "000000", "SCNSGT90A01H501Y", "Pratica N. 987654321");
             }
             catch (ConnectionException exception)
             {
@@ -906,9 +906,9 @@ namespace Test
             RespST037 result = null;
             try
             {
-                String username = "user00001";
-                int idFruitore = 21;
-                result = client.ST037(username, idFruitore, "000000", generalita, "Pratica N. 987654321");
+                String idOperatore = "user00001";
+                int idUfficio = 21;
+                result = client.ST037(idOperatore, idUfficio, "000000", generalita, "Pratica N. 987654321");
             }
             catch (ConnectionException exception)
             {
@@ -1026,9 +1026,9 @@ namespace Test
             RespST037 result = null;
             try
             {
-                String username = "user00001";
-                int idFruitore = 21;
-                result = client.ST037_IdANPR(username, idFruitore, "000000", "LU59009GY", "Pratica N. 987654321");
+                String idOperatore = "user00001";
+                int idUfficio = 21;
+                result = client.ST037_IdANPR(idOperatore, idUfficio, "000000", "LU59009GY", "Pratica N. 987654321");
             }
             catch (ConnectionException exception)
             {

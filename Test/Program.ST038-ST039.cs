@@ -11,12 +11,12 @@ namespace Test {
             Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST038 resp = null;
             try {
-                String codOperatore = "user00001";
-                int idOperatore = 21;
+                String idOperatore = "user00001";
+                int idUfficio = 21;
                 // The third argument repeats the municipality code passed to the Client
                 // constructor, and the last argument is a free-text reference; every routine in
                 // this file passes the same pair of municipality code and reference.
-                resp = gatewayClient.ST038_Richiesta(codOperatore, idOperatore, "040007", new String[] { "QRTSGT90A01H501B", "TTVSGT90A01H501H", "SGGSTM60A01H501J" }, "Pratica N. 987654321");
+                resp = gatewayClient.ST038_Richiesta(idOperatore, idUfficio, "040007", new String[] { "QRTSGT90A01H501B", "TTVSGT90A01H501H", "SGGSTM60A01H501J" }, "Pratica N. 987654321");
             }
             catch(GalmeNo.ConnectionException excCon) {
                 String errore = excCon.Message;
@@ -56,9 +56,9 @@ namespace Test {
             Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST038 resp = null;
             try {
-                String codOperatore = "user00001";
-                int idOperatore = 21;
-                resp = gatewayClient.ST038_AnnullaRichiesta(codOperatore, idOperatore, "040007", idOperazioneANPR);
+                String idOperatore = "user00001";
+                int idUfficio = 21;
+                resp = gatewayClient.ST038_AnnullaRichiesta(idOperatore, idUfficio, "040007", idOperazioneANPR);
             }
             catch(GalmeNo.ConnectionException excCon) {
                 String errore = excCon.Message;
@@ -92,9 +92,9 @@ namespace Test {
             Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST038 resp = null;
             try {
-                String codOperatore = "user00001";
-                int idOperatore = 21;
-                resp = gatewayClient.ST038_RecuperoDati(codOperatore, idOperatore, "040007", idOperazioneANPR);
+                String idOperatore = "user00001";
+                int idUfficio = 21;
+                resp = gatewayClient.ST038_RecuperoDati(idOperatore, idUfficio, "040007", idOperazioneANPR);
             }
             catch(GalmeNo.ConnectionException excCon) {
                 String errore = excCon.Message;
@@ -139,9 +139,9 @@ namespace Test {
             Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST039 resp = null;
             try {
-                String codOperatore = "user00001";
-                int idOperatore = 21;
-                resp = gatewayClient.ST039(codOperatore, idOperatore, "040007", "SCNSGT90A01H501Y", "Pratica N. 987654321");
+                String idOperatore = "user00001";
+                int idUfficio = 21;
+                resp = gatewayClient.ST039(idOperatore, idUfficio, "040007", "SCNSGT90A01H501Y", "Pratica N. 987654321");
             }
             catch(GalmeNo.ConnectionException excCon) {
                 String errore = excCon.Message;
@@ -246,9 +246,9 @@ namespace Test {
             generalita.luogoNascita.comune.siglaProvinciaIstat = "RM";
             RespST039 resp = null;
             try {
-                String codOperatore = "user00001";
-                int idOperatore = 21;
-                resp = gatewayClient.ST039(codOperatore, idOperatore, "040007", generalita, "Pratica N. 987654321");
+                String idOperatore = "user00001";
+                int idUfficio = 21;
+                resp = gatewayClient.ST039(idOperatore, idUfficio, "040007", generalita, "Pratica N. 987654321");
             }
             catch(GalmeNo.ConnectionException excCon) {
                 String errore = excCon.Message;
@@ -335,11 +335,11 @@ namespace Test {
             Client gatewayClient = new Client(URL, "040007", "INIZIALE");
             RespST039 resp = null;
             try {
-                String codOperatore = "user00001";
-                int idOperatore = 21;
+                String idOperatore = "user00001";
+                int idUfficio = 21;
                 // The id passed here has the same form as the idANPR values returned by the other
                 // lookups, so an id read from one of them can be fed back in.
-                resp = gatewayClient.ST039_IdANPR(codOperatore, idOperatore, "040007", "LU59009GY", "Pratica N. 987654321");
+                resp = gatewayClient.ST039_IdANPR(idOperatore, idUfficio, "040007", "LU59009GY", "Pratica N. 987654321");
             }
             catch(GalmeNo.ConnectionException excCon) {
                 String errore = excCon.Message;

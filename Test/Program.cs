@@ -7,15 +7,15 @@ namespace Test
   partial class Program
   {
     /// <summary>
-    /// Every Client built in the tests shown takes these three values, so a change here reaches all
-    /// of them at once.
+    /// Every Client takes URL, and those built in ST001 to ST007 also take the other two values, so
+    /// a change here reaches all of them at once.
     /// </summary>
     private static string URL = "http://203.0.113.10";
     private const string CODICE_COMUNE = "040007";
     private const string PASSWORD = "PASSWORD_PLACEHOLDER";
 
     /// <summary>
-    /// The tests run one after another on a single thread. Each test shown catches six gateway
+    /// The tests run one after another on a single thread. Each test catches six gateway
     /// exception types. Any other exception leaves Main, and the tests listed after it do not run.
     /// </summary>
     static void Main(string[] args)
@@ -116,14 +116,14 @@ namespace Test
       // C# rejects a catch clause that an earlier clause already covers.
       try
       {
-        // Every test shown queries the same ANPR identifier.
-        string ANPR = "user00001";
-        // Every test shown passes 21. A different range has to be set in each method.
-        int rangeAnalisi = 21;
+        // Every test passes the same operator id.
+        string idOperatore = "user00001";
+        // Every test passes office 21. A different office has to be set in each method.
+        int idUfficio = 21;
 
         // The literal "040007" matches CODICE_COMUNE but is written out, so editing the constant
         // leaves this argument unchanged.
-        risposta = client.ST001(ANPR, rangeAnalisi,
+        risposta = client.ST001(idOperatore, idUfficio,
                                           "040007", "RSSLGU90C24H501L",
                                           "Pratica N. 987654321");
       }
@@ -235,10 +235,10 @@ namespace Test
 
       try
       {
-        string ANPR = "user00001";
-        int rangeAnalisi = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
 
-        risposta = client.ST002(ANPR, rangeAnalisi, "040007", "RSSLGU90C24H501L",
+        risposta = client.ST002(idOperatore, idUfficio, "040007", "RSSLGU90C24H501L",
                                           "Pratica N. 987654321");
       }
       catch (ConnectionException e)
@@ -330,10 +330,10 @@ namespace Test
 
       try
       {
-        string ANPR = "user00001";
-        int rangeAnalisi = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
 
-        risposta = client.ST003(ANPR, rangeAnalisi,
+        risposta = client.ST003(idOperatore, idUfficio,
                                           "040007", "RSSLGU90C24H501L",
                                           "Pratica N. 987654321");
       }
@@ -432,10 +432,10 @@ namespace Test
 
       try
       {
-        string ANPR = "user00001";
-        int rangeAnalisi = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
 
-        risposta = client.ST004(ANPR, rangeAnalisi, "040007", "RSSLGU90C24H501L",
+        risposta = client.ST004(idOperatore, idUfficio, "040007", "RSSLGU90C24H501L",
                                           "Pratica N. 987654321");
       }
       catch (ConnectionException e)
@@ -520,10 +520,10 @@ namespace Test
 
       try
       {
-        string ANPR = "user00001";
-        int rangeAnalisi = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
 
-        risposta = client.ST005(ANPR, rangeAnalisi, "040007", "RSSLGU90C24H501L",
+        risposta = client.ST005(idOperatore, idUfficio, "040007", "RSSLGU90C24H501L",
                                           "Pratica N. 987654321");
       }
       catch (ConnectionException e)
@@ -609,10 +609,10 @@ namespace Test
 
       try
       {
-        string ANPR = "user00001";
-        int rangeAnalisi = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
 
-        risposta = client.ST006(ANPR, rangeAnalisi, "040007", "RSSLGU90C24H501L",
+        risposta = client.ST006(idOperatore, idUfficio, "040007", "RSSLGU90C24H501L",
                                                 "Pratica N. 987654321");
       }
       catch (ConnectionException e)
@@ -758,10 +758,10 @@ namespace Test
 
       try
       {
-        string ANPR = "user00001";
-        int rangeAnalisi = 21;
+        string idOperatore = "user00001";
+        int idUfficio = 21;
 
-        risposta = client.ST007(ANPR, rangeAnalisi,
+        risposta = client.ST007(idOperatore, idUfficio,
                                                 "040007", "SGGTTV60A01H501T",
                                                 "Pratica N. 987654321");
       }
